@@ -32,7 +32,7 @@ txt = Eng_Lang;
 
 		reader = new XmlTextReader(new StringReader(txt.text));
 		reader.XmlResolver = null;
-		while(reader.MoveToNextAttribute() || reader.Read()){
+		while(reader.IsStartElement("liba") || reader.Read()){
 			if(reader.Name == "liba"){
 				string key = reader.GetAttribute("slovo");
 				string value = reader.ReadElementContentAsString();

@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 
 public class LangTests {
@@ -12,5 +13,8 @@ public class LangTests {
 		Program.Run("Eng");
 		Assert.Equal("Hi, I am Amely!", managerGame.langM.GetText("Amely Say"));
 		Assert.Equal("Netu Texta", managerGame.langM.GetText("Nobody"));
+		var lm = new LangManager { Eng_Lang = new TextAsset("<a><liba/><liba slovo='B'>b</liba></a>") };
+		lm.SendMessage("Awake");
+		Assert.Equal("b", lm.GetText("B"));
 	}
 }
